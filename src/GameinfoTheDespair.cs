@@ -1,0 +1,31 @@
+using Guna.UI2.WinForms;
+using System;
+using System.Windows.Forms;
+
+namespace CoreClient
+{
+    public partial class GameinfoTheDespair : Form
+    {
+        private Guna2BorderlessForm guna2BorderlessForm1;
+        private Guna2ImageButton backbtn;
+        private Guna2HtmlLabel title;
+        private Guna2ImageButton exitbtn;
+
+        public GameinfoTheDespair()
+        {
+            InitializeComponent();
+        }
+
+        private void backbtn_Click(object sender, EventArgs e)
+        {
+            this.Hide();
+            Games n = new Games();
+            n.ShowDialog();
+        }
+
+        private void exitbtn_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.Application.Exit();
+        }
+    }
+}
