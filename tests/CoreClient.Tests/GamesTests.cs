@@ -57,9 +57,9 @@ namespace CoreClient.Tests
                 games.Show();
                 Assert.Equal("Oyunlar", Find(games, "title").Text);
                 Assert.False(Find(games, "gamesbtn").Enabled);
-                Assert.Empty(new[] { "label14", "guna2PictureBox5", "guna2PictureBox6", "guna2PictureBox10", "guna2PictureBox1", "exitbtn",
+                Assert.DoesNotContain(new[] { "label14", "guna2PictureBox5", "guna2PictureBox6", "guna2PictureBox10", "guna2PictureBox1", "exitbtn",
                     "gamesbtn", "eklentilerbtn", "homebutton", "backbtn", "label12", "guna2PictureBox4", "label4", "guna2PictureBox3",
-                    "label3", "guna2PictureBox2" }.Where(name => ImageOf(Find(games, name)) == null));
+                    "label3", "guna2PictureBox2" }, name => ImageOf(Find(games, name)) == null);
                 Assert.NotNull(((Guna2ImageButton)Find(games, "exitbtn")).HoverState.Image);
                 Assert.NotNull(((Guna2ImageButton)Find(games, "backbtn")).HoverState.Image);
                 Assert.NotNull(((Guna2Button)Find(games, "homebutton")).DisabledState.Image);
@@ -162,6 +162,24 @@ namespace CoreClient.Tests
             When(f => f == next, f => Click(f, "exitbtn"));
             Application.Run(next);
             Assert.Empty(Application.OpenForms);
+        }
+
+        [Fact]
+        public void Dragging_the_page_with_the_left_button_moves_it_and_keeps_its_size()
+        {
+            using (var games = new Games())
+            {
+                games.Show();
+                Point start = games.Location;
+                Size size = games.Size;
+                Raise(games, "MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+                Raise(games, "MouseMove", new MouseEventArgs(MouseButtons.Left, 0, 60, 40, 0));
+                Raise(games, "MouseUp", new MouseEventArgs(MouseButtons.Left, 1, 60, 40, 0));
+                Raise(games, "MouseMove", new MouseEventArgs(MouseButtons.None, 0, 90, 90, 0));
+                Assert.Equal(new Point(start.X + 50, start.Y + 30), games.Location);
+                Assert.Equal(size, games.Size);
+                Assert.Equal(1, games.Opacity);
+            }
         }
 
         [Fact]
