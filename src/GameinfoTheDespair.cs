@@ -21,6 +21,8 @@ namespace CoreClient
             this.Hide();
             Games n = new Games();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         private void exitbtn_Click(object sender, EventArgs e)

@@ -54,10 +54,12 @@ namespace CoreClient
         {
             // Hide comes first because ShowDialog blocks until Dashboard closes, so hiding
             // afterwards would leave this page showing behind it. This form is only hidden, not
-            // closed, while the dialog runs.
+            // closed, while the dialog runs; once the dialog closes, it is disposed and this form closes.
             this.Hide();
             Dashboard n = new Dashboard();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         private void homebutton_Click(object sender, EventArgs e)
@@ -65,6 +67,8 @@ namespace CoreClient
             this.Hide();
             Dashboard n = new Dashboard();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         private void exitbtn_Click(object sender, EventArgs e)
@@ -111,6 +115,8 @@ namespace CoreClient
             this.Hide();
             Rusher n = new Rusher();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         private void label13_MouseEnter(object sender, EventArgs e)
@@ -132,6 +138,8 @@ namespace CoreClient
             this.Hide();
             GameinfoTheDespair n = new GameinfoTheDespair();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         private void label12_Click(object sender, EventArgs e)
@@ -139,6 +147,8 @@ namespace CoreClient
             this.Hide();
             GameinfoTheDespair n = new GameinfoTheDespair();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         private void label11_Click(object sender, EventArgs e)
@@ -146,6 +156,8 @@ namespace CoreClient
             this.Hide();
             GameinfoTheDespair n = new GameinfoTheDespair();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         /// <summary>
@@ -157,6 +169,8 @@ namespace CoreClient
             this.Hide();
             TheDespair n = new TheDespair();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         private void label1_Click(object sender, EventArgs e)
@@ -164,6 +178,8 @@ namespace CoreClient
             this.Hide();
             TheDespair n = new TheDespair();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         private void guna2Button1_Click(object sender, EventArgs e)
@@ -171,6 +187,8 @@ namespace CoreClient
             this.Hide();
             TheDespair n = new TheDespair();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         /// <summary>
@@ -182,6 +200,8 @@ namespace CoreClient
             this.Hide();
             Rusher n = new Rusher();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         private void guna2Button2_Click(object sender, EventArgs e)
@@ -189,6 +209,8 @@ namespace CoreClient
             this.Hide();
             Rusher n = new Rusher();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
 
         /// <summary>
@@ -199,6 +221,8 @@ namespace CoreClient
             this.Hide();
             Plugins n = new Plugins();
             n.ShowDialog();
+            n.Dispose();
+            this.Close();
         }
     }
 }

@@ -38,11 +38,11 @@ namespace CoreClient.Tests
             timer.Start();
         }
 
-        /// <summary>Clicks a control of a shown page and returns the modal page that the click opens, closing it.</summary>
+        /// <summary>Clicks a control of a shown page and returns the modal page that the click opens while it hides the first, closing it.</summary>
         static Form OpenedBy(Form from, string control)
         {
             Form opened = null;
-            When(f => f != from, f => { opened = f; f.Close(); });
+            When(f => f != from, f => { opened = from.Visible ? null : f; f.Close(); });
             Click(from, control);
             return opened;
         }
@@ -85,8 +85,10 @@ namespace CoreClient.Tests
             using (var games = new Games())
             {
                 games.Show();
-                Assert.IsType(page, OpenedBy(games, control));
-                Assert.False(games.Visible);
+                var opened = OpenedBy(games, control);
+                Assert.IsType(page, opened);
+                Assert.True(opened.IsDisposed);
+                Assert.True(games.IsDisposed);
             }
         }
 
@@ -155,8 +157,10 @@ namespace CoreClient.Tests
             using (var page = (Form)Activator.CreateInstance(type))
             {
                 page.Show();
-                Assert.IsType<Games>(OpenedBy(page, "backbtn"));
-                Assert.False(page.Visible);
+                var games = OpenedBy(page, "backbtn");
+                Assert.IsType<Games>(games);
+                Assert.True(games.IsDisposed);
+                Assert.True(page.IsDisposed);
             }
             var next = (Form)Activator.CreateInstance(type);
             When(f => f == next, f => Click(f, "exitbtn"));
