@@ -75,7 +75,7 @@ namespace CoreClient
         {
             // Exit ends the message loops of every open form, including pages hidden beneath
             // nested ShowDialog calls.
-            System.Windows.Forms.Application.Exit();
+            Application.Exit();
         }
 
         private void guna2PictureBox1_MouseEnter(object sender, EventArgs e)
@@ -86,7 +86,7 @@ namespace CoreClient
         private void label1_MouseEnter(object sender, EventArgs e)
         {
             // This hover red (216, 64, 64) is shared by label1, label11 and label13.
-            label1.ForeColor = System.Drawing.Color.FromArgb(216, 64, 64);
+            label1.ForeColor = Color.FromArgb(216, 64, 64);
         }
 
         private void label1_MouseLeave(object sender, EventArgs e)
@@ -96,7 +96,7 @@ namespace CoreClient
         }
         private void label11_MouseEnter(object sender, EventArgs e)
         {
-            label11.ForeColor = System.Drawing.Color.FromArgb(216, 64, 64);
+            label11.ForeColor = Color.FromArgb(216, 64, 64);
         }
 
         private void label11_MouseLeave(object sender, EventArgs e)
@@ -121,7 +121,7 @@ namespace CoreClient
 
         private void label13_MouseEnter(object sender, EventArgs e)
         {
-            label13.ForeColor = System.Drawing.Color.FromArgb(216, 64, 64);
+            label13.ForeColor = Color.FromArgb(216, 64, 64);
         }
 
         private void label13_MouseLeave(object sender, EventArgs e)

@@ -27,7 +27,7 @@ namespace CoreClient
 
         private void exitbtn_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Application.Exit();
+            Application.Exit();
         }
     }
 }
